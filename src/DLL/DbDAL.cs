@@ -1,5 +1,4 @@
 using PosCommons.Database;
-using PosCommons.Log;
 using PosCommons.Model.CallGoodsOffLineModel;
 using PosCommons.Model;
 using System;

@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
             RowHeadersVisible = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             DefaultCellStyle.WrapMode = DataGridViewTriState.True;
         }
 

@@ -17,8 +17,13 @@ namespace CallGoodsOffLine.Tests
     /// <summary>
     /// One test a job, through the windows and calls as the host and the user reach them.
     /// </summary>
-    public class JobTests
+    public class JobTests : IDisposable
     {
+        public void Dispose()
+        {
+            DisposeWindows();
+        }
+
         [Fact]
         public void HostOpensTheRequisitionWindowModalThenHidesItsMainForm()
         {
@@ -59,7 +64,6 @@ namespace CallGoodsOffLine.Tests
             Assert.Equal("1个", operate.lab_have.Text);
             Assert.Equal("3个", operate.lab_haveNo.Text);
             Assert.Equal("Y", operate.oc.isJhAmount);
-            operate.Dispose();
         }
 
         [Fact]
@@ -78,6 +82,8 @@ namespace CallGoodsOffLine.Tests
                 Application.DoEvents();
                 typed = Field<TextBox>(confirm, "textBox_num").Text;
                 Call(confirm, "simpleButtonOK_Click", null, EventArgs.Empty);
+                // Were the quantity refused, the dialog would stay open: close it, so the test fails rather than hangs.
+                confirm.Close();
             };
             timer.Start();
 
@@ -95,7 +101,6 @@ namespace CallGoodsOffLine.Tests
             Assert.Equal("4 箱", operate.gridControl1.Rows[0].Cells["montage4"].Value);
             Assert.Equal("1个", operate.lab_have.Text);
             Assert.Equal("3个", operate.lab_haveNo.Text);
-            operate.Dispose();
         }
 
         [Fact]
@@ -109,7 +114,6 @@ namespace CallGoodsOffLine.Tests
             OnLineCallGoodsOperate reopened = OpenOperate();
             Assert.Equal("5", reopened.onLineCallGoodsInfoList[2].quantity);
             Assert.Equal("1个", reopened.lab_have.Text);
-            reopened.Dispose();
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using PosCommons.Model.CallGoodsOffLineModel;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -33,6 +34,17 @@ namespace CallGoodsOffLine.Tests
             DbBLL.delCacheCallGoods();
             DbBLL.insertOnlineCacheData("CALL_GOODS", JsonConvert.SerializeObject(products));
             DbBLL.insertOnlineCacheData("CALL_GOODS_CONFIG", JsonConvert.SerializeObject(new OnLineCallGoodsConfig { isJhAmount = isJhAmount }));
+        }
+
+        /// <summary>
+        /// Disposes the windows a test left open.
+        /// </summary>
+        public static void DisposeWindows()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
         }
 
         public static T Field<T>(object owner, string name)

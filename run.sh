@@ -10,7 +10,7 @@ need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v matchbox-window-manager >/dev/null || need="$need matchbox-window-manager"
-fc-list 2>/dev/null | grep -qi wenquanyi || need="$need fonts-wqy-microhei"
+[ -e /usr/share/fonts/truetype/wqy/wqy-microhei.ttc ] || need="$need fonts-wqy-microhei"
 if [ -n "$need" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null

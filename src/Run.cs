@@ -17,10 +17,11 @@ namespace CallGoodsOffLine
             onLineCallGoods.Dock = DockStyle.Fill;
             onLineCallGoods.ShowIcon = false;
             onLineCallGoods.ShowInTaskbar = false;
-            // ShowDialog blocks until the window closes, so the main form is hidden only after the
-            // transfer window is dismissed.
-            onLineCallGoods.ShowDialog();
+            // ShowDialog blocks until the window closes, so the main form is hidden while the
+            // window is open and shown again when it closes.
             frm.Visible = false;
+            onLineCallGoods.ShowDialog();
+            frm.Visible = true;
         }
     }
 }

@@ -25,13 +25,14 @@ namespace CallGoodsOffLine.Tests
         }
 
         [Fact]
-        public void HostOpensTheRequisitionWindowModalThenHidesItsMainForm()
+        public void HostOpensTheRequisitionWindowModalInPlaceOfItsMainForm()
         {
             Seed("Y");
             BaseMainForm frm = new BaseMainForm();
             frm.Show();
             OnLineCallGoods shown = null;
             bool modal = false;
+            bool mainFormShown = true;
             int rows = -1;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -39,6 +40,7 @@ namespace CallGoodsOffLine.Tests
                 timer.Stop();
                 shown = OnLineCallGoods.getInstance(frm);
                 modal = shown.Modal;
+                mainFormShown = frm.Visible;
                 OnLineCallGoodsOperate operate = shown.Controls.OfType<OnLineCallGoodsOperate>().Single();
                 rows = operate.gridControl1.Rows.Count;
                 Call(operate, "simpleButtonBack_Click", null, EventArgs.Empty);
@@ -49,7 +51,8 @@ namespace CallGoodsOffLine.Tests
 
             Assert.True(modal);
             Assert.Equal(4, rows);
-            Assert.False(frm.Visible);
+            Assert.False(mainFormShown);
+            Assert.True(frm.Visible);
             Assert.NotSame(shown, OnLineCallGoods.getInstance(frm));
         }
 

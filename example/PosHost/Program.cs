@@ -1,5 +1,6 @@
 // The POS host and no more: it shows its main form, caches the sample products and config of
-// sample.json when nothing is cached, and opens the goods requisition as the POS does.
+// sample.json when nothing is cached, opens the goods requisition as the POS does, and runs on
+// until its main form is closed.
 using CallGoodsOffLine;
 using CallGoodsOffLine.BLL;
 using Newtonsoft.Json.Linq;
@@ -8,6 +9,7 @@ using PosCommons.Moudule;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Windows.Forms;
 
 namespace PosHost
 {
@@ -27,6 +29,8 @@ namespace PosHost
                 DbBLL.insertOnlineCacheData("CALL_GOODS_CONFIG", sample["config"].ToString());
             }
             new Run().showCallGoodsConfig(frm);
+            frm.FormClosed += (s, e) => Application.ExitThread();
+            Application.Run();
         }
     }
 }

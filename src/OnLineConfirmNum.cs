@@ -172,6 +172,7 @@ namespace CallGoodsOffLine
             {
                 if (cgol.gridControl1.DataSource != null)
                 {
+                    lab_1.Text = cgol.gridView1.GetFocusedRowCellValue("productName").ToString();
                     if (cgol.onLineCallGoodsInfoList != null && cgol.onLineCallGoodsInfoList.Count > 0)
                     {
                         // The focused row's productId decides which product this dialog edits.
@@ -213,6 +214,7 @@ namespace CallGoodsOffLine
                                 else
                                 {
                                     lab_4.Text = "未维护";
+                                    jhPrice = "0";
                                     lab_4.ForeColor = System.Drawing.Color.Red;
                                 }
                             }
@@ -258,7 +260,6 @@ namespace CallGoodsOffLine
                             }
                         }
                     }
-                    lab_1.Text = cgol.gridView1.GetFocusedRowCellValue("productName").ToString();
                 }
             }
             catch (Exception ex)

@@ -92,6 +92,7 @@ namespace CallGoodsOffLine.DLL
                         {
                             // 回滚事务
                             tran.Rollback();
+                            dataBase.Close();
                             _returnBaseInfo.flag = "F";
                             _returnBaseInfo.msg = "保存数据失败.";
                             return _returnBaseInfo;

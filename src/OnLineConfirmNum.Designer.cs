@@ -73,7 +73,7 @@ namespace CallGoodsOffLine
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.lab_1 = new System.Windows.Forms.Label();
-            this.simpleButton10 = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButtonBack = new DevExpress.XtraEditors.SimpleButton();
             this.panel2 = new System.Windows.Forms.Panel();
             this.labkb = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
@@ -611,18 +611,18 @@ namespace CallGoodsOffLine
             this.lab_1.Size = new System.Drawing.Size(447, 20);
             this.lab_1.TabIndex = 4;
             // 
-            // simpleButton10
+            // simpleButtonBack
             // 
-            this.simpleButton10.AllowFocus = false;
-            this.simpleButton10.Appearance.Font = new System.Drawing.Font("微软雅黑", 16F, System.Drawing.FontStyle.Bold);
-            this.simpleButton10.Appearance.Options.UseFont = true;
-            this.simpleButton10.Location = new System.Drawing.Point(0, 503);
-            this.simpleButton10.Margin = new System.Windows.Forms.Padding(0);
-            this.simpleButton10.Name = "simpleButton10";
-            this.simpleButton10.Size = new System.Drawing.Size(423, 56);
-            this.simpleButton10.TabIndex = 32;
-            this.simpleButton10.Text = "返回";
-            this.simpleButton10.Click += new System.EventHandler(this.simpleButton10_Click);
+            this.simpleButtonBack.AllowFocus = false;
+            this.simpleButtonBack.Appearance.Font = new System.Drawing.Font("微软雅黑", 16F, System.Drawing.FontStyle.Bold);
+            this.simpleButtonBack.Appearance.Options.UseFont = true;
+            this.simpleButtonBack.Location = new System.Drawing.Point(0, 503);
+            this.simpleButtonBack.Margin = new System.Windows.Forms.Padding(0);
+            this.simpleButtonBack.Name = "simpleButtonBack";
+            this.simpleButtonBack.Size = new System.Drawing.Size(423, 56);
+            this.simpleButtonBack.TabIndex = 32;
+            this.simpleButtonBack.Text = "返回";
+            this.simpleButtonBack.Click += new System.EventHandler(this.simpleButtonBack_Click);
             // 
             // panel2
             // 
@@ -651,7 +651,7 @@ namespace CallGoodsOffLine
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(563, 560);
-            this.Controls.Add(this.simpleButton10);
+            this.Controls.Add(this.simpleButtonBack);
             this.Controls.Add(this.simpleButtonPoint);
             this.Controls.Add(this.simpleButton00);
             this.Controls.Add(this.simpleButton0);
@@ -700,7 +700,7 @@ namespace CallGoodsOffLine
         private System.Windows.Forms.TextBox textBox_num;
         private System.Windows.Forms.Label label_pay;
         private System.Windows.Forms.Panel panel1;
-        private DevExpress.XtraEditors.SimpleButton simpleButton10;
+        private DevExpress.XtraEditors.SimpleButton simpleButtonBack;
         private System.Windows.Forms.Label lab_1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;

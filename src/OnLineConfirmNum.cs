@@ -158,7 +158,7 @@ namespace CallGoodsOffLine
                 TipsDialog.dialog.timer1.Enabled = true;
             }
         }
-        private void simpleButton10_Click(object sender, EventArgs e)
+        private void simpleButtonBack_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -123,7 +123,7 @@ namespace CallGoodsOffLine
                                 member.montage4 = num + " " + member.callUom;
                                 // For products measured in kilograms, the order list shows the
                                 // weight line under the package count, as the dialog does.
-                                if (lab_6.Text.ToString().Contains("千克"))
+                                if (lab_6.Text.Contains("千克"))
                                 {
                                     member.montage5 = lab_13.Text + System.Environment.NewLine + lab_14.Text;
                                 }
@@ -284,7 +284,7 @@ namespace CallGoodsOffLine
                 {
                     if (cgol.oc.isJhAmount == "Y")
                     {
-                        if (lab_6.Text.ToString().Contains("千克"))
+                        if (lab_6.Text.Contains("千克"))
                         {
                             if (Convert.ToDecimal(textBox_num.Text) >= 0)
                             {
@@ -321,7 +321,7 @@ namespace CallGoodsOffLine
                     }
                     else
                     {
-                        if (lab_6.Text.ToString().Contains("千克"))
+                        if (lab_6.Text.Contains("千克"))
                         {
                             if (Convert.ToDecimal(textBox_num.Text) >= 0)
                             {

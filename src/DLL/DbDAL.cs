@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
-using CallGoodsOffLine.DLL;
 using System.Reflection;
 
 namespace CallGoodsOffLine.DLL
@@ -202,7 +201,7 @@ namespace CallGoodsOffLine.DLL
                     }
                     // The affected-row count is not checked, so deleting zero rows still reports
                     // "S".
-                    int result = dataBase.updateData(sql, lstPara.Count > 0 ? lstPara.ToArray() : null, conn, tran);
+                    dataBase.updateData(sql, lstPara.Count > 0 ? lstPara.ToArray() : null, conn, tran);
                     tran.Commit();
                     dataBase.Close();
 

@@ -13,7 +13,7 @@ using static CallGoodsOffLine.Tests.TestData;
 namespace CallGoodsOffLine.Tests
 {
     /// <summary>
-    /// The rules the jobs rest on: the quantity dialog's filter, sums and refusals, the order
+    /// The rules the workflows rest on: the quantity dialog's filter, sums and refusals, the order
     /// window with nothing cached, and DbDAL's "F" results.
     /// </summary>
     public class RuleTests : IDisposable

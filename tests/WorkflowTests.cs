@@ -15,9 +15,10 @@ using static CallGoodsOffLine.Tests.TestData;
 namespace CallGoodsOffLine.Tests
 {
     /// <summary>
-    /// One test a job, through the windows and calls as the host and the user reach them.
+    /// One test for each thing the host and the user do, through the windows and calls as they
+    /// reach them.
     /// </summary>
-    public class JobTests : IDisposable
+    public class WorkflowTests : IDisposable
     {
         public void Dispose()
         {
